@@ -44,6 +44,8 @@ namespace JavaInterfaceTool
         {
             v_InterfacesList = new List<String>();
             v_ClassesList = new List<string>();
+            v_Interfaces = 0;
+            v_Classes = 0;
             Count(D);
             v_Form.SetNumberInterfaces( v_Interfaces );
             v_Form.SetNumberClasses( v_Classes );
@@ -70,7 +72,7 @@ namespace JavaInterfaceTool
 
         private Boolean IsInterface( String F )
         {
-            StreamReader sr = new StreamReader( File.Open( F, FileMode.Open ) );
+            StreamReader sr = new StreamReader( File.Open( F, FileMode.Open, FileAccess.Read, FileShare.ReadWrite ) );
             String line = "";
             Boolean comment = false;
             while( !sr.EndOfStream )
@@ -107,7 +109,7 @@ namespace JavaInterfaceTool
 
         private Boolean IsClassImplements( String F )
         {
-        	StreamReader sr = new StreamReader( File.Open( F, FileMode.Open ) );
+        	StreamReader sr = new StreamReader( File.Open( F, FileMode.Open, FileAccess.Read, FileShare.ReadWrite ) );
             String line = "";
             Boolean comment = false;
             while( !sr.EndOfStream )

@@ -26,6 +26,7 @@ namespace JavaInterfaceTool
 
         public void SetInterfaces( List<string> Interfaces )
         {
+            v_Interfaces.Text = "";
             foreach( string I in Interfaces )
             {
                 v_Interfaces.Text += "\r\n";
@@ -34,6 +35,7 @@ namespace JavaInterfaceTool
         }
         public void SetClasses( List<string> Classes )
         {
+            v_Classes.Text = "";
             foreach( string C in Classes )
             {
                 v_Classes.Text += "\r\n";

@@ -12,9 +12,7 @@ namespace JavaInterfaceTool.Tests
         public EngineTests()
         {
             Directory.CreateDirectory( v_Folder );
-            // Engine's counts add up over scans: an empty scan first shows the totals so far.
             Engine.Instance.V_Form = v_Form;
-            Engine.Instance.Go( v_Folder );
         }
 
         public void Dispose()
@@ -35,13 +33,11 @@ namespace JavaInterfaceTool.Tests
             return v_Form.Controls[Name].Text;
         }
 
-        // Scans the folder as the Open Folder button does; returns how much each count grew.
+        // Scans the folder as the Open Folder button does; returns the two counts shown.
         private int[] Scan()
         {
-            int interfaces = Count( "v_NumberInterfaces" );
-            int classes = Count( "v_NumberClasses" );
             Engine.Instance.Go( v_Folder );
-            return new int[] { Count( "v_NumberInterfaces" ) - interfaces, Count( "v_NumberClasses" ) - classes };
+            return new int[] { Count( "v_NumberInterfaces" ), Count( "v_NumberClasses" ) };
         }
 
         private int Count( String Name )
@@ -65,6 +61,28 @@ namespace JavaInterfaceTool.Tests
             Assert.Equal( new int[] { 0, 1 }, Scan() );
             Assert.Contains( "public class Circle implements Shape {", Shown( "v_Classes" ) );
             Assert.Equal( "", Shown( "v_Interfaces" ) );
+        }
+
+        [Fact]
+        public void ASecondScanShowsOnlyItsOwnResults()
+        {
+            Write( "Shape.java", "public interface Shape {\n" );
+            Scan();
+            File.Delete( Path.Combine( v_Folder, "Shape.java" ) );
+            Write( "Circle.java", "public class Circle implements Shape {\n" );
+            Assert.Equal( new int[] { 0, 1 }, Scan() );
+            Assert.Equal( "", Shown( "v_Interfaces" ) );
+            Assert.Equal( "\r\npublic class Circle implements Shape {", Shown( "v_Classes" ) );
+        }
+
+        [Fact]
+        public void ReadsAFileThatIsOpenInAnotherProgram()
+        {
+            Write( "Shape.java", "public interface Shape {\n" );
+            using( File.Open( Path.Combine( v_Folder, "Shape.java" ), FileMode.Open, FileAccess.ReadWrite, FileShare.Read ) )
+            {
+                Assert.Equal( new int[] { 1, 0 }, Scan() );
+            }
         }
 
         [Fact]
