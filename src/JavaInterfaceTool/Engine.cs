@@ -8,8 +8,8 @@ namespace JavaInterfaceTool
     {
         private static Engine v_Engine;
 
-        private int v_Interfaces;
-        private int v_Classes;
+        private int v_NumberInterfaces;
+        private int v_NumberClasses;
         private List<String> v_InterfacesList;
         private List<String> v_ClassesList;
 
@@ -44,11 +44,11 @@ namespace JavaInterfaceTool
         {
             v_InterfacesList = new List<String>();
             v_ClassesList = new List<string>();
-            v_Interfaces = 0;
-            v_Classes = 0;
+            v_NumberInterfaces = 0;
+            v_NumberClasses = 0;
             Count(D);
-            v_Form.SetNumberInterfaces( v_Interfaces );
-            v_Form.SetNumberClasses( v_Classes );
+            v_Form.SetNumberInterfaces( v_NumberInterfaces );
+            v_Form.SetNumberClasses( v_NumberClasses );
             v_Form.SetClasses( v_ClassesList );
             v_Form.SetInterfaces( v_InterfacesList );
         }
@@ -64,8 +64,8 @@ namespace JavaInterfaceTool
                 String extension = Path.GetExtension( F );
                 if( extension.Equals( ".Java", StringComparison.CurrentCultureIgnoreCase ) )
                 {
-                    if( IsInterface( F ) ) v_Interfaces++;
-                    if( IsClassImplements( F ) ) v_Classes++;
+                    if( IsInterface( F ) ) v_NumberInterfaces++;
+                    if( IsClassImplements( F ) ) v_NumberClasses++;
                 }
             }
         }
